@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json.Linq;
 
 namespace BinMerge
 {
@@ -392,8 +393,8 @@ namespace BinMerge
         public string target { get; set; }
         public string url { get; set; }
         /// <summary>
-        /// Typed as object because its shape is not fixed; Json.NET leaves it as a raw token.
+        /// Typed as JToken because its shape is not fixed; Json.NET keeps an object and a plain value alike as a raw token.
         /// </summary>
-        public object flags { get; set; }
+        public JToken flags { get; set; }
     }
 }
