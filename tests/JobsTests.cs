@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BinMerge;
 using BinMerge.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
