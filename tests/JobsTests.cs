@@ -8,7 +8,7 @@ using Xunit;
 namespace BinMerge.Tests
 {
     /// <summary>
-    /// One test for each job in jobs.md, through the models as a caller uses them with Json.NET.
+    /// One test for each use a caller has for the models, through Json.NET as the caller uses it.
     /// </summary>
     public class JobsTests
     {
